@@ -76,10 +76,19 @@ namespace ScreenSaver
         }
 
         /// <summary>
-        /// The /d switch goes here and currently does nothing.
+        /// The /d switch: the fish swim in a borderless window over the primary screen, kept
+        /// behind the other windows, until it is closed.
         /// </summary>
         public static void ShowAnimatedDesktop()
         {
+            Form desktopForm = new Form();
+            desktopForm.FormBorderStyle = FormBorderStyle.None;
+            desktopForm.ShowInTaskbar = false;
+            desktopForm.StartPosition = FormStartPosition.Manual;
+            desktopForm.Bounds = Screen.PrimaryScreen.Bounds;
+            desktopForm.Controls.Add(new ScreenSaverPanel { Dock = DockStyle.Fill });
+            desktopForm.Shown += delegate { desktopForm.SendToBack(); };
+            Application.Run(desktopForm);
         }
     }
 }

@@ -134,6 +134,23 @@ namespace ScreenSaver.Tests
         }
 
         [Fact]
+        public void AnimatedDesktopStaysBehindAndIgnoresKeys()
+        {
+            RunMain(new[] { "/d" }, form =>
+            {
+                Assert.Equal(FormBorderStyle.None, form.FormBorderStyle);
+                Assert.False(form.TopMost);
+                Assert.False(form.ShowInTaskbar);
+                Assert.Equal(Screen.PrimaryScreen.Bounds, form.Bounds);
+                var panel = Assert.IsType<ScreenSaverPanel>(form.Controls[0]);
+                Assert.Equal(DockStyle.Fill, panel.Dock);
+                Assert.True(panel.ScreenSaverTimer.Enabled);
+                Raise(form, "OnKeyDown", new KeyEventArgs(Keys.A));
+                Assert.True(form.Visible);
+            });
+        }
+
+        [Fact]
         public void AnyOtherSwitchShowsTheError()
         {
             RunMain(new[] { "/x" }, form => Assert.Equal("Invalid Command Line Argument", form.Text));
