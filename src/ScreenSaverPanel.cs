@@ -28,7 +28,6 @@ namespace ScreenSaver
         public ScreenSaverPanel()
         {
             DoubleBuffered = true;
-            ResizeRedraw = true;
 
             clearscreen = Settings.Default.ClearScreen;
             showseaweeds = Settings.Default.ShowSeaweeds;
@@ -91,6 +90,7 @@ namespace ScreenSaver
             int count = rand.Next(minpop, maxpop + 1);
             int dominant = rand.Next(minhue, maxhue + 1);
             int spread = 20 * spectrum;
+            int[] kinds = bodychoices[bodytypes];
             for (int i = 0; i < count; i++)
             {
                 fish f = new fish();
@@ -100,7 +100,6 @@ namespace ScreenSaver
                 f.x = rand.Next(0, Width + 1);
                 f.y = rand.Next(0, Height + 1);
                 f.direction = rand.Next(2) == 0 ? 1 : -1;
-                int[] kinds = bodychoices[bodytypes];
                 f.bodytype = kinds[rand.Next(kinds.Length)];
                 f.fintype = fintypes == 2 ? rand.Next(2) : fintypes;
                 int hue = i == 0 ? dominant + 180 : dominant + rand.Next(-spread, spread + 1);
