@@ -73,9 +73,13 @@ namespace ScreenSaver
             // move in opposite directions.
             float wavefinoffset = (float)Math.Sin((float)x / 5) * 5;
             g.DrawEllipse(outline, bubblex + wavefinoffset, bubbley, bubblesize, bubblesize);
-            g.DrawEllipse(new Pen(Color.White, 3), bubblex + wavefinoffset, bubbley, bubblesize, bubblesize);
+            using (Pen bubblepen = new Pen(Color.White, 3))
+            {
+                g.DrawEllipse(bubblepen, bubblex + wavefinoffset, bubbley, bubblesize, bubblesize);
+            }
 			// Fin colour cycles with horizontal position (hue x / 2) while keeping the body's
 			// hatch pattern and foreground colour, so the fins change shade as the fish swims.
+			if (finbrush != null) { finbrush.Dispose(); }
 			finbrush = new HatchBrush(bodybrush.HatchStyle, ScreenSaverPanel.HSV2RGB(x / 2, 204, 204), bodybrush.ForegroundColor);
             // Back fins are drawn before the body so the body covers their inner edge; the front
             // fins further down are drawn after it.
@@ -194,14 +198,20 @@ namespace ScreenSaver
             if (direction == 1)
             {
                 g.DrawEllipse(outline, x + (5 * bodywidth), y + (2 * bodyheight) + waveoffset, bodywidth + bodyheight, bodywidth + bodyheight);
-                g.FillEllipse(new SolidBrush(Color.White), x + (5 * bodywidth), y + (2 * bodyheight) + waveoffset, bodywidth + bodyheight, bodywidth + bodyheight);
-                g.FillEllipse(new SolidBrush(outline.Color), x + (5 * bodywidth) + bodyheight, y + (3 * bodyheight) + waveoffset - wavefinoffset, (bodywidth + bodyheight) / 2, (bodywidth + bodyheight) / 2);
+                g.FillEllipse(Brushes.White, x + (5 * bodywidth), y + (2 * bodyheight) + waveoffset, bodywidth + bodyheight, bodywidth + bodyheight);
+                using (SolidBrush pupil = new SolidBrush(outline.Color))
+                {
+                    g.FillEllipse(pupil, x + (5 * bodywidth) + bodyheight, y + (3 * bodyheight) + waveoffset - wavefinoffset, (bodywidth + bodyheight) / 2, (bodywidth + bodyheight) / 2);
+                }
             }
             else
             {
                 g.DrawEllipse(outline, x + bodywidth, y + (2 * bodyheight) + waveoffset, bodywidth + bodyheight, bodywidth + bodyheight);
-                g.FillEllipse(new SolidBrush(Color.White), x + bodywidth, y + (2 * bodyheight) + waveoffset, bodywidth + bodyheight, bodywidth + bodyheight);
-                g.FillEllipse(new SolidBrush(outline.Color), x + bodywidth, y + (3 * bodyheight) + waveoffset - wavefinoffset, (bodywidth + bodyheight) / 2, (bodywidth + bodyheight) / 2);
+                g.FillEllipse(Brushes.White, x + bodywidth, y + (2 * bodyheight) + waveoffset, bodywidth + bodyheight, bodywidth + bodyheight);
+                using (SolidBrush pupil = new SolidBrush(outline.Color))
+                {
+                    g.FillEllipse(pupil, x + bodywidth, y + (3 * bodyheight) + waveoffset - wavefinoffset, (bodywidth + bodyheight) / 2, (bodywidth + bodyheight) / 2);
+                }
             }
         }
 
