@@ -56,8 +56,8 @@ namespace ScreenSaver
             bubblesize += 0.1f;
             if (bubbley < 0)
             {
-                bubbley = (float)y;
-                bubblex = (float)x;
+                bubbley = y;
+                bubblex = x;
                 bubblesize = 1;
             }
         }
@@ -221,7 +221,7 @@ namespace ScreenSaver
         /// </summary>
         private void DrawTriangle(Graphics tg, int dir, Pen tp, float tx, float ty, float tw, float th)
         {
-            Point[] tpl = new Point[3];
+            Point[] tpl;
             if (dir == 1)
             {
                 tpl = new Point[] { new Point((int)tx, (int)ty), new Point((int)tx, (int)(ty + th)), new Point((int)(tx + tw), (int)(ty + th / 2)) };
@@ -238,7 +238,7 @@ namespace ScreenSaver
         /// </summary>
         private void FillTriangle(Graphics tg, int dir, Brush tb, float tx, float ty, float tw, float th)
         {
-            Point[] tpl = new Point[3];
+            Point[] tpl;
             if (dir == 1)
             {
                 tpl = new Point[] { new Point((int)tx, (int)ty), new Point((int)tx, (int)(ty + th)), new Point((int)(tx + tw), (int)(ty + th / 2)) };
