@@ -54,8 +54,8 @@ namespace ScreenSaver
 
         private static void ShowOptions()
         {
-            OptionsForm selectionForm = new OptionsForm();
-            Application.Run(selectionForm);
+            OptionsForm optionsForm = new OptionsForm();
+            Application.Run(optionsForm);
         }
 
         public static void ShowPreview(IntPtr handle)
@@ -71,8 +71,8 @@ namespace ScreenSaver
 
         public static void ShowScreenSaver()
         {
-            ScreenSaverForm selectionForm = new ScreenSaverForm();
-            Application.Run(selectionForm);
+            ScreenSaverForm screenSaverForm = new ScreenSaverForm();
+            Application.Run(screenSaverForm);
         }
 
         /// <summary>
