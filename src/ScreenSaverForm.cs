@@ -67,8 +67,7 @@ namespace ScreenSaver
             }
             else
             {
-                Point p = MousePosition;
-                if ((Math.Abs(p.X - mouseLocation.X)
+                if ((Math.Abs(MousePosition.X - mouseLocation.X)
                     > 100) || (Math.Abs(MousePosition.Y - mouseLocation.Y) > 100))
                 {
                     endScreenSaverForm();
